@@ -182,15 +182,15 @@ namespace LicensingSdk
         private const string NoIsolatedName = "NoIsolated";
         private const string UseAnyPackageName = "UseAnyPackage";
         /// <summary>
-        /// This token also appears literally inside AssemblyPattern. The two must be edited
-        /// together or they will disagree.
+        /// AssemblyPattern ends with this token, so editing it here changes the pattern
+        /// too.
         /// </summary>
         private const string PublicKeyToken = "8bf43b4749e46a0b";
         /// <summary>
         /// This is a comma-separated pattern with wildcards, and its last part pins the public key
-        /// token. Keep it in step with PublicKeyToken.
+        /// token to PublicKeyToken.
         /// </summary>
-        private const string AssemblyPattern = "*, Harpy*, *, PublicKeyToken=8bf43b4749e46a0b";
+        private const string AssemblyPattern = "*, Harpy*, *, PublicKeyToken=" + PublicKeyToken;
         /// <summary>
         /// Reflection resolves these type and method names by exact string, so the compiler cannot
         /// flag a rename on the other side. A mismatch only shows up at run time.
